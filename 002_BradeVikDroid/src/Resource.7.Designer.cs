@@ -1,0 +1,23 @@
+#pragma warning disable 1591
+
+namespace BradeVik.Droid {
+    
+    
+    /// <summary>
+    ///  Results of build-time resource identifier generation. 
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.0.93")]
+    public partial class Resource {
+        
+        public partial class String {
+            
+            static String() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private String() {
+            }
+        }
+    }
+}
+#pragma warning restore 1591
