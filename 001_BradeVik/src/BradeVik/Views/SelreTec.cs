@@ -59,9 +59,8 @@ namespace BradeVik.Views
                 Children = { trafficInfoLabel }
             };
 
-            // RowDefinitions.Count is read after the Add, so this index is one past the new row's
-            // index.
-            Children.Add(trafficInfoGrid, 0, RowDefinitions.Count);
+            // The grid goes into the row added above, the last one.
+            Children.Add(trafficInfoGrid, 0, RowDefinitions.Count - 1);
 
         }
 

@@ -1,6 +1,5 @@
 using Com.Evletro.Common.Efa.Basic;
 using Com.Evletro.Common.Extensions;
-using Com.Evletro.Common.Gestures;
 using Com.Evletro.Common.I18n;
 using Com.Evletro.Common.Util;
 using Com.Evletro.Common.Util.Helpers;

@@ -1,0 +1,10 @@
+// Stand-in for Mono.Android's JniHandleOwnership: who releases a JNI reference handed over.
+namespace Android.Runtime
+{
+    public enum JniHandleOwnership
+    {
+        DoNotTransfer = 0,
+        TransferLocalRef = 1,
+        TransferGlobalRef = 2,
+    }
+}
