@@ -1,5 +1,7 @@
 // Stand-in for Android's Context: reaches the device's system services.
+using System;
 using System.Collections.Generic;
+using Android.Runtime;
 using Android.Net;
 
 namespace Android.Content
@@ -10,6 +12,14 @@ namespace Android.Content
 
         // One device: each system service exists once.
         static readonly Dictionary<string, Java.Lang.Object> services = new Dictionary<string, Java.Lang.Object>();
+
+        protected Context()
+        {
+        }
+
+        protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
 
         public virtual Java.Lang.Object GetSystemService(string name)
         {
