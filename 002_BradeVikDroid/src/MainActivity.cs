@@ -8,23 +8,13 @@ using Android.OS;
 
 using Com.Evletro.Common.Droid.Util;
 using Com.Evletro.Common.Efa.Basic;
-using Com.Evletro.Common.Efa.ClientServices;
 using Com.Evletro.Common.Profile;
 using Com.Evletro.Companion;
 using Com.Evletro.Companion.Droid;
 
-using Company.Pelrinor.Efa;
-using Company.Pelrinor.Efa.Intermodal;
-using Company.Pelrinor.Netpf.Routing;
-using Company.Pelrinor.Vdv.Core;
-using Company.Pelrinor.Webservices;
 
-using Android.Webkit;
 
 using Xamarin.Forms.Platform.Android;
-using ZXing.Net.Mobile.Forms.Android;
-using System.Net.Security;
-using System.Security.Cryptography.X509Certificates;
 
 namespace BradeVik.Droid
 {

@@ -3,7 +3,6 @@
 namespace BradeVik.Droid
 {
 	// Aus Ressourcen generiert
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.0.93")]
 	public partial class Resource
 	{
 

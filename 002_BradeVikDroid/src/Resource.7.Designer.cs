@@ -6,7 +6,6 @@ namespace BradeVik.Droid {
     /// <summary>
     ///  Results of build-time resource identifier generation. 
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.0.93")]
     public partial class Resource {
         
         public partial class String {

@@ -19,9 +19,6 @@ namespace BradeVik.Tests
             MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (page, alert) => alerts.Add(alert));
             var page = new TrafficInfoVELVETIAPage();
             NavigationManager.Instance.PushAsync(page, push: false, add: false);
-            // The renderer host's part: the page is shown and appears.
-            ((IVisualElementController)page).IsPlatformEnabled = true;
-            ((IPageController)page).SendAppearing();
             return page;
         }
 
