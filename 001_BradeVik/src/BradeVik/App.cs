@@ -3,17 +3,19 @@ using Com.Evletro.Common.Efa.Basic;
 using Com.Evletro.Common.Efa.Views;
 using Com.Evletro.Common.Page;
 using Com.Evletro.Common.Resources;
+using Com.Evletro.Common.Util;
 using Com.Evletro.Companion.Efa.Views.Tickets;
 using Evletro.Companion.Views;
 using BradeVik.Util;
 using BradeVik.Views;
+using HandyTicketDE;
 using Xamarin.Forms;
 
 namespace BradeVik
 {
     /// <summary>
-    /// The app: its styles and texts, its customisations of the framework, and the start page with
-    /// the disruption header.
+    /// The app: its styles and texts, its customisations of the framework, its GARDANO ticket shop,
+    /// and the start page with the disruption header.
     /// </summary>
     public class App : Application
     {
@@ -27,6 +29,7 @@ namespace BradeVik
             DependencyService.Register<LineComparer, PrideNia>();
             DependencyService.Register<DisruptionPageHeaderView, SelreTec>();
             DependencyService.Register<TicketView, SyriRix>();
+            AppConfig.Instance.TicketingManager = new GARDANOTicketingManager(new GARDANOConfiguration { KVP = 6079 });
 
             MainPage = new NavigationPage(new EvletroContentPage
             {

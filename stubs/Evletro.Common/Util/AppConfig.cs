@@ -20,5 +20,15 @@ namespace Com.Evletro.Common.Util
         /// Whether a ticket list row shows its price too.
         /// </summary>
         public bool ShowAdditionalText_InTicketView { get; set; }
+
+        /// <summary>
+        /// The ticket shop of the app.
+        /// </summary>
+        public TicketingManager TicketingManager { get; set; }
+
+        /// <summary>
+        /// Whether tickets are bought directly, without the ticket page in between.
+        /// </summary>
+        public bool Ticket_DirectlyPurchaseTicket { get; set; }
     }
 }
