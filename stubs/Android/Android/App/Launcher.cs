@@ -1,7 +1,10 @@
 // Stand-in for Android's launcher and activity manager: creates activities and calls their
 // lifecycle, keeps the screens started for a result, and lets whoever plays the device (a test,
 // DroidHost) finish the foreground one with a result.
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
 using Android.Content;
 
 namespace Android.App
@@ -31,10 +34,21 @@ namespace Android.App
         }
 
         /// <summary>
-        /// Creates the activity for the intent and calls its OnCreate.
+        /// Creates the activity for the intent and calls its OnCreate. As on Android, every
+        /// assembly of the app package (here: the activity's folder) is loaded first.
         /// </summary>
         public static TActivity Launch<TActivity>(Intent intent) where TActivity : Activity, new()
         {
+            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(typeof(TActivity).Assembly.Location), "*.dll"))
+            {
+                try
+                {
+                    Assembly.Load(AssemblyName.GetAssemblyName(file));
+                }
+                catch (BadImageFormatException)
+                {
+                }
+            }
             screens.Clear();
             var activity = new TActivity { Intent = intent };
             activity.PerformCreate(null);
