@@ -1,0 +1,38 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DE.Evveria.Gardano.Android.Lib.Sachsen.Model {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='de.evveria.gardano.android.lib.sachsen.model']/class[@name='Item']"
+	[global::Android.Runtime.Register ("de/evveria/gardano/android/lib/sachsen/model/Item", DoNotGenerateAcw=true)]
+	public sealed partial class Item : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("de/evveria/gardano/android/lib/sachsen/model/Item", typeof (Item));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal Item (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
