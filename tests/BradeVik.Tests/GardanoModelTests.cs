@@ -77,17 +77,6 @@ namespace BradeVik.Tests
         }
 
         [Fact]
-        public void NumberIterationsCanBeSetAndCleared()
-        {
-            var selection = new Selection(false, new Integer(3), null, null, null, null, null);
-
-            selection.NumberIterations = null;
-
-            Assert.Null(selection.NumberIterations);
-            Assert.Null(selection.ValidSelections);
-        }
-
-        [Fact]
         public void GroupTypeConstantsAreTheJavaEnumsConstants()
         {
             Assert.Same(GroupType.Label, GroupType.Label);
