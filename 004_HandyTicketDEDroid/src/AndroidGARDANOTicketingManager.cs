@@ -7,9 +7,10 @@ using DE.Evveria.Gardano.Android.Lib;
 using DE.Evveria.Gardano.Android.Lib.Config;
 using Com.Evletro.Common.Page;
 using Com.Evletro.Common.Droid;
-using Com.Evletro.Common.Web;
 using Xamarin.Forms;
 using Java.Lang;
+
+[assembly: Dependency(typeof(HandyTicketDE.Droid.AndroidGARDANOTicketingManager))]
 
 namespace HandyTicketDE.Droid
 {
@@ -33,6 +34,8 @@ namespace HandyTicketDE.Droid
 		/// request made during a synchronisation is replayed.
 		/// </summary>
 		protected GARDANOPendingProcess _queuedProcess = null;
+
+		GARDANOBroadcastReceiver _purchaseReceiver;
 
 		public AndroidGARDANOTicketingManager()
 		{
@@ -255,8 +258,6 @@ namespace HandyTicketDE.Droid
 		/// </summary>
 		public void StartPurchaseProcess(string requestID, int kvp, string pv = null, string start = null, string area = null, long validFrom = 0)
 		{
-			// Not cleared on the direct path, so a later synchronisation result would repeat this
-			// purchase.
 			_queuedProcess = new GARDANOPendingProcess() { Function = ExternalConnector.FunktionTickettKauf,
 				RequestId = requestID, Kvp = kvp, Pv = pv, Start = start, Area = area, ValidFrom = validFrom};
 			if (_gardanoSyncRunning) {
@@ -271,6 +272,8 @@ namespace HandyTicketDE.Droid
 			}
 
 			try {
+				// Opened directly, so nothing is left to replay.
+				_queuedProcess = null;
 				ExternalConnector externalConnector = new ExternalConnector();
 				externalConnector.InitialKvp = kvp;
 				EvletroLogger.d("Opening Lib with FUNKTION_TICKETKAUF with id:  " + requestID);
@@ -323,9 +326,13 @@ namespace HandyTicketDE.Droid
 
 				IntentFilter intentFilter = new IntentFilter("clip_ticket_action");
 				intentFilter.AddCategory("clip_ticket_category");
-				// A new receiver is registered on every call and is never unregistered here; each
-				// registration raises PurchaseSuccessEvent once per matching broadcast.
-				Activity.RegisterReceiver(new GARDANOBroadcastReceiver(this), intentFilter);
+				// One receiver, registered on the first call, raises PurchaseSuccessEvent once per
+				// matching broadcast.
+				if (_purchaseReceiver == null)
+				{
+					_purchaseReceiver = new GARDANOBroadcastReceiver(this);
+					Activity.RegisterReceiver(_purchaseReceiver, intentFilter);
+				}
 				Activity.StartActivityForResult(intent, ExternalConnector.FunktionKaufDetail);
 
 			} catch (System.Exception e) {

@@ -5,12 +5,13 @@ using Com.Evletro.Common.Page;
 using HandyTicketDE;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
-using Com.Evletro.Common.Controls.Buttons;
 using Android.Views;
 using Xamarin.Forms.Internals;
 using Com.Evletro.Common.Util;
 using System.Linq;
 using Com.Evletro.Common.Util.Basic;
+
+[assembly: ExportRenderer(typeof(TicketPage), typeof(HandyTicketDE.Droid.TicketPageRenderer))]
 
 namespace HandyTicketDE.Droid
 {

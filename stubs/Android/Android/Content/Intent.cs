@@ -66,6 +66,12 @@ namespace Android.Content
             return this;
         }
 
+        public Intent PutExtra(string name, Java.IO.ISerializable value)
+        {
+            (Extras ?? (Extras = new Bundle())).PutSerializable(name, value);
+            return this;
+        }
+
         public string GetStringExtra(string name)
         {
             return Extras?.GetString(name);

@@ -12,6 +12,19 @@ namespace Android.OS
             values[key] = value;
         }
 
+        public void PutSerializable(string key, Java.IO.ISerializable value)
+        {
+            values[key] = value;
+        }
+
+        /// <summary>
+        /// The serializable value under the key, or null.
+        /// </summary>
+        public Java.IO.ISerializable GetSerializable(string key)
+        {
+            return values.TryGetValue(key, out object value) ? value as Java.IO.ISerializable : null;
+        }
+
         /// <summary>
         /// The string under the key, or null.
         /// </summary>

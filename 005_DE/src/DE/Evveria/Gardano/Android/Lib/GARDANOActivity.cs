@@ -34,19 +34,5 @@ namespace DE.Evveria.Gardano.Android.Lib {
 		protected GARDANOActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='de.evveria.gardano.android.lib']/class[@name='GARDANOActivity']/constructor[@name='GARDANOActivity' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe GARDANOActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-		}
 	}
 }
