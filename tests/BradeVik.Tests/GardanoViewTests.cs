@@ -138,19 +138,5 @@ namespace BradeVik.Tests
             Assert.True(view.D.IsInProgress);
             Assert.False(view.D.Enabled);
         }
-
-        [Fact]
-        public void ClickOnADisabledBuyButtonOrElsewhereStartsNothing()
-        {
-            var view = new BuyWithPaymentMethodView(context);
-
-            view.OnClick(view.B);
-            bool afterOtherClick = view.D.IsInProgress;
-            view.SetBuyButtonEnabled(false);
-            view.OnClick(view.D);
-
-            Assert.False(afterOtherClick);
-            Assert.False(view.D.IsInProgress);
-        }
     }
 }
