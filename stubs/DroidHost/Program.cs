@@ -2,12 +2,12 @@
 // from the launcher (or from a home-screen shortcut), and prints what the device would show.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using BradeVik.Droid;
 using Com.Evletro.Common.Profile;
+using Com.Evletro.Common.Util;
 using Xamarin.Forms;
 
 static class Program
@@ -32,11 +32,7 @@ static class Program
         Console.WriteLine("device: starting MainActivity from the " + (shortcutLabel != null ? "shortcut " + shortcutLabel : "launcher"));
         MainActivity activity = Launcher.Launch<MainActivity>(intent);
 
-        Page page = Xamarin.Forms.Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() ?? Xamarin.Forms.Application.Current.MainPage;
-        while (page is IPageContainer<Page> container && container.CurrentPage != null)
-        {
-            page = container.CurrentPage;
-        }
+        Page page = NavigationManager.Instance.CurrentPage;
         Console.WriteLine("visible page: " + page.GetType().FullName + (string.IsNullOrEmpty(page.Title) ? "" : " \"" + page.Title + "\""));
         PrintLabels(page);
 
