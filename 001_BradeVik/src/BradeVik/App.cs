@@ -1,6 +1,7 @@
 using Com.Evletro.BradeVik.Resources;
 using Com.Evletro.Common.Efa.Basic;
 using Com.Evletro.Common.Efa.Views;
+using Com.Evletro.Common.I18n;
 using Com.Evletro.Common.Page;
 using Com.Evletro.Common.Resources;
 using Com.Evletro.Common.Util;
@@ -23,7 +24,7 @@ namespace BradeVik
         {
             Resources.MergedDictionaries.Add(new BaseStyles());
             Resources.MergedDictionaries.Add(new Styles_XF());
-            Com.Evletro.Common.I18n.I18n.Load(typeof(App).Assembly.GetManifestResourceStream("BradeVik.Texts.txt"));
+            I18n.Load(typeof(App).Assembly.GetManifestResourceStream("BradeVik.Texts.txt"));
 
             DependencyService.Register<TicketingCustomizer, GardaRex>();
             DependencyService.Register<LineComparer, PrideNia>();
