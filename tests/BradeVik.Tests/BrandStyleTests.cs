@@ -1,4 +1,5 @@
 using Com.Evletro.Common.Views.Effects;
+using Com.Evletro.Companion.Views;
 using Xamarin.Forms;
 using Xunit;
 
@@ -23,11 +24,13 @@ namespace BradeVik.Tests
         {
             var entry = new Entry();
             var label = new Label { Style = (Style)app.Resources["LabelMediumStyle"] };
-            app.MainPage = new ContentPage { Content = new StackLayout { Children = { entry, label } } };
+            var odvInput = new OdvInputView { Style = (Style)app.Resources["OdvInputViewSelected"] };
+            app.MainPage = new ContentPage { Content = new StackLayout { Children = { entry, label, odvInput } } };
 
             Assert.True(EntryEffect.GetIsEnabled(entry));
             Assert.False(EntryEffect.GetIsAutoComplete(entry));
             Assert.Equal(14.0, label.FontSize);
+            Assert.Equal(Color.White, odvInput.TextColor);
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Evletro Common framework's base styles: the label styles, sized by the app's
-// FontSizeMedium and FontSizeSmall.
+// FontSizeMedium and FontSizeSmall, and the toolbar element colour (white, the text on the app's teal bars).
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
@@ -11,6 +11,7 @@ namespace Com.Evletro.Common.Resources
         {
             Add("LabelMediumStyle", LabelStyle("FontSizeMedium"));
             Add("LabelSmallStyle", LabelStyle("FontSizeSmall"));
+            Add("ToolbarElementColor", Color.White);
         }
 
         static Style LabelStyle(string fontSizeKey)
