@@ -36,7 +36,7 @@ namespace BradeVik.Droid
         ConfigurationChanges  = ConfigChanges.ScreenSize | ConfigChanges.Orientation,
         LaunchMode            = LaunchMode.SingleTop,
         ScreenOrientation     = ScreenOrientation.Sensor,
-        Exported              = false
+        Exported              = true
         )]
     public class MainActivity : CompanionActivity
     {
