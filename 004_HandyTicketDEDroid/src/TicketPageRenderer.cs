@@ -34,6 +34,12 @@ namespace HandyTicketDE.Droid
 		{
 			base.OnElementChanged(e);
 
+			// A detached renderer has no page and opens nothing.
+			if (e.NewElement == null)
+			{
+				return;
+			}
+
 			//Get the Bundle
 			EvletroBundle bundle = (e.NewElement as EvletroContentPage).Bundle;
 

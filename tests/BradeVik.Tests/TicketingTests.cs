@@ -83,6 +83,18 @@ namespace BradeVik.Tests
         }
 
         [Fact]
+        public void DetachedTicketPageRendererOpensNoFurtherScreen()
+        {
+            var renderer = new TicketPageRenderer(activity);
+            renderer.SetElement(new TicketPage());
+            Launcher.Screen productList = Launcher.Foreground;
+
+            renderer.SetElement(null);
+
+            Assert.Same(productList, Launcher.Foreground);
+        }
+
+        [Fact]
         public void FirstRequestSynchronisesThenOpensTheLatestRequest()
         {
             Synchronised(false);
