@@ -45,6 +45,7 @@ namespace BradeVik.Tests
             TicketView row = Row(new TicketItem { Name = "Single", Subtitle = "Zone 1", Price = "2,50 €" });
 
             Assert.Equal(new[] { "Single", "Zone 1", "2,50 €" }, row.Children.Cast<Label>().Select(l => l.Text));
+            Assert.Equal(1, Grid.GetRow(row.Children[2]));
         }
     }
 }

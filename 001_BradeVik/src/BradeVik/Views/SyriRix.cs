@@ -53,10 +53,10 @@ namespace BradeVik.Views
             Children.Add(additionalTicketInfoLabel, 1, 0);
 
             // The price label is only added when the configuration flag is set. When it is added,
-            // no row or column is given, so it goes to cell 0,0 and overlaps the name label.
+            // it goes to a second row, below the name label.
             if (AppConfig.Instance.ShowAdditionalText_InTicketView)
             {
-                Children.Add(ticketPriceLabel);
+                Children.Add(ticketPriceLabel, 0, 1);
             }
 
             // Bindings are set up even when the price label was not added to the grid.
